@@ -1,0 +1,9 @@
+public enum TaxationSystemEnumType
+{
+    Common = 0,
+    Simplified,
+    SimplifiedMinusOutlay,
+    UnifiedImputedIncome,
+    UnifiedAgricultural,
+    Patent,
+}

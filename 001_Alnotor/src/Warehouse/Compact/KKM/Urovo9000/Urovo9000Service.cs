@@ -1,0 +1,94 @@
+using Android.App;
+using Android.Content;
+using Android.Runtime;
+using Android.OS;
+using Android.Util;
+using Alnotor.PluginInterop;
+using MobileSMARTS.Urovo9000;
+
+namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
+{
+    public class Urovo9000Service : Application, IServiceConnection
+    {
+        private Context _context;
+        public RS.FN.IFiscalService Service;
+
+        private Urovo9000Service _instance;
+        private bool isConnected = false;
+
+        public bool IsConnected
+        {
+            get { return isConnected; }
+        }
+
+        public void Init(Context context)
+        
+        {
+           _context = context;
+           if (_context.StartService(RS.FN.Const.FnService) != null)
+           {
+               _context.BindService(RS.FN.Const.FnService, this,
+                   Bind.AutoCreate);
+           }
+        }
+
+        public void Kill()
+        {
+            if(this.Service != null)
+            {
+                _context.UnbindService(this);
+            }
+        }
+
+        public override void OnCreate()
+        {
+            _instance = this;
+            base.OnCreate();
+        }
+
+        public KKMInfo GetKKMInfo()
+        {
+            var info = new KKMInfo();
+            Service.GetKKMInfo(info);
+            return info;
+        }
+
+        public void OnServiceConnected(ComponentName name, IBinder service)
+        {
+            this.Service = RS.FN.FiscalServiceStub.AsInterface(service);
+
+            IntentFilter filter = new IntentFilter("rs.fncore.initialized");
+            _context.RegisterReceiver(_receiver, filter);
+            try{
+                int i = Service.GetKKMInfo(KKMInfo);
+           
+            Service.PrintXReport();
+            if (i != -1)
+            {
+                isConnected = true;
+            }
+            }
+            catch (RemoteException)
+            {
+                _context.UnbindService(this);
+            }
+        }
+
+        public KKMInfo KKMInfo = new KKMInfo();
+        private MyBroadcastReceiver _receiver = new MyBroadcastReceiver();
+
+
+        public void OnServiceDisconnected(ComponentName name)
+        {
+            _context.UnregisterReceiver(_receiver);
+            this.Service = null;
+        }
+
+        public class MyBroadcastReceiver : BroadcastReceiver
+        {
+            public override void OnReceive(Context context, Intent intent)
+            {
+            }
+        }
+    }
+}
