@@ -9,7 +9,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Android.Widget;
 using Java.Interop;
 using Java.Lang;
 

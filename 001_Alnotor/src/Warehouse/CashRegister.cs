@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Alnotor.DataCollection;
-using Alnotor.InteropServices;
-using Alnotor.WinForms;
-using Alnotor.Warehouse.UI;
 
 namespace Alnotor.Warehouse
 {

@@ -95,7 +95,7 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
 
         static byte[] BDADDR_ANY = new byte[6];
 
-        public static void ReadRemoteVersion(BluetoothDevice device,
+        public static void ReadRemoteVersion(Android.Bluetooth.BluetoothDevice device,
             out byte lmp_ver,
             out UInt16 lmp_subver,
             out UInt16 manufacturer,

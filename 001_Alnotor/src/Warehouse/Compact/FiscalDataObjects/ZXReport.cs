@@ -1,6 +1,4 @@
 using System;
-using Alnotor.Warehouse.Devices;
-using Alnotor.Warehouse.Printing;
 
 namespace Alnotor.Warehouse.Compact.FiscalDataObjects
 {

@@ -50,7 +50,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Service
 
         public StdResult CloseCheck(string strText, double dblCash, double dblSum, double bankPaymentSumm, double dblPayment2, double dblPayment3, double dblPayment4, double dblDiscount, byte bSection)
         {
-            var result = _r.CloseCheckBase(strText, dblCash, dblSum, bankPaymentSumm, dblPayment2, dblPayment3, dblPayment4, dblDiscount, bSection);
+            var result = _r.CloseCheckBase(strText, dblCash, dblSum, bankPaymentSumm, dblPayment2, dblPayment3, dblPayment4, dblDiscount, bSection, 0, 0, 0);
             return StdResult.CreateBoolResult(result);
         }
 

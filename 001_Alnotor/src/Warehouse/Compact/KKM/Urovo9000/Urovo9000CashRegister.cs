@@ -210,9 +210,9 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
             switch (docType)
             {
                 case Warehouse.Compact.CashRegister.DocType.Sale: type = 0; break;
-                case Warehouse.Compact.CashRegister.DocType.ReturnSale: type = 2; break;
-                case Warehouse.Compact.CashRegister.DocType.Purchase: type = 1; break;
-                case Warehouse.Compact.CashRegister.DocType.ReturnPurchase: type = 3; break;
+                case Warehouse.Compact.CashRegister.DocType.RefundSale: type = 2; break;
+                case Warehouse.Compact.CashRegister.DocType.Buy: type = 1; break;
+                case Warehouse.Compact.CashRegister.DocType.RefundBuy: type = 3; break;
             }
             order = new SellOrder(type);
             order.PayAddress = buyerAddress;
@@ -284,6 +284,18 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
         }
 
         public override bool ReadTable(byte bTable, short sRow, byte bField, out byte[] bAnswer)
+        {
+            bAnswer = null;
+            return true;
+        }
+
+        public override bool GetTableStruct(byte bTable, out byte[] bAnswer)
+        {
+            bAnswer = null;
+            return true;
+        }
+
+        public override bool GetFieldStruct(byte bTable, short sRow, byte bField, out byte[] bAnswer)
         {
             bAnswer = null;
             return true;

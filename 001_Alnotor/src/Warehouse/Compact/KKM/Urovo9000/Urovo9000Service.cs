@@ -2,9 +2,8 @@ using Android.App;
 using Android.Content;
 using Android.Runtime;
 using Android.OS;
-using Android.Util;
 using Alnotor.PluginInterop;
-using MobileSMARTS.Urovo9000;
+using RS.FN.Data;
 
 namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
 {
