@@ -98,6 +98,10 @@ namespace Android.Views
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object
 	{
+		public View (Android.Content.Context context)
+		{
+		}
+
 		public View (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)
 		{

@@ -127,7 +127,7 @@ namespace Android.Runtime
 
 		public static IntPtr StartCreateInstance (IntPtr kls, IntPtr ctorId, JValue* args)
 		{
-			return JavaVM.AllocObject ((string) JavaVM.Deref (kls));
+			return JavaVM.AllocObject (((JavaClass) JavaVM.Deref (kls)).Name);
 		}
 
 		public static void FinishCreateInstance (IntPtr handle, string signature, params JValue[] args)

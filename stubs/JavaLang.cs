@@ -146,6 +146,11 @@ namespace Java.Nio
 			: base (handle, transfer)
 		{
 		}
+
+		public int Capacity ()
+		{
+			return (int) JavaVM.CallMethod (Handle, "java/nio/ByteBuffer", "capacity.()I", new object [0]);
+		}
 	}
 }
 

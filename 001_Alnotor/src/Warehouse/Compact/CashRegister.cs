@@ -628,7 +628,7 @@ namespace Alnotor.Warehouse.Compact
             int nPos = 0;
 
             string s = "";
-            for (int i = nIndex; i < nLength; i++)
+            for (int i = nIndex; i < nIndex + nLength; i++)
             {
                 s += string.Format("{0:X2}", bBuffer[i]);
                 s += " ";
