@@ -89,9 +89,12 @@ namespace Android.Content
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public abstract class Context : Java.Lang.Object
 	{
-		public virtual ComponentName StartService (Intent service) => throw new NotSupportedException ("Android system stand-in");
-		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => throw new NotSupportedException ("Android system stand-in");
-		public virtual void UnbindService (IServiceConnection conn) => throw new NotSupportedException ("Android system stand-in");
+		public virtual ComponentName StartService (Intent service) => AndroidSystem.StartService (service);
+		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => AndroidSystem.BindService (service, conn);
+
+		public virtual void UnbindService (IServiceConnection conn)
+		{
+		}
 
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
 		{

@@ -20,6 +20,25 @@ namespace Android.Content
 			}
 		}
 
+		/// <summary>The installed service that the intent names, if any.</summary>
+		static ComponentName ServiceFor (Intent service)
+		{
+			if (service.Action == RsFn.ConstClass.FiscalServiceAction && RsFn.FiscalService.Installed)
+				return new ComponentName ("rs.fncore", service.Action);
+			return null;
+		}
+
+		internal static ComponentName StartService (Intent service) => ServiceFor (service);
+
+		internal static bool BindService (Intent service, IServiceConnection conn)
+		{
+			var name = ServiceFor (service);
+			if (name == null)
+				return false;
+			conn.OnServiceConnected (name, new RsFn.ServiceBinder (RsFn.FiscalService.Object));
+			return true;
+		}
+
 		internal static void RegisterReceiver (Context context, BroadcastReceiver receiver, IntentFilter filter)
 		{
 			lock (sync)

@@ -17,6 +17,7 @@ namespace RsFn
 			switch (className) {
 			case "rs/fn/Const": return new ConstClass (className);
 			case "rs/fn/BufferFactory": return new BufferFactoryClass (className);
+			case "rs/fn/FiscalService$Stub": return new FiscalServiceClass (className);
 			case "rs/fn/data/SellOrder": return new ObjectClass (className, () => new SellOrderObject (className));
 			case "rs/fn/ui/MessageDialog": return new ObjectClass (className, () => new MessageDialogObject (className));
 			case "java/nio/ByteBuffer": return new ObjectClass (className, () => new ByteBufferObject (className, 0));

@@ -11,7 +11,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
     public class Urovo9000CashRegister : CashRegister
     {
         private RS.FN.PrinterManager printerManager;
-        private WorkDay workDay;
+        private WorkDay workDay = new WorkDay();
         private string _state;
         private bool _shiftIsOpen;
         private SellOrder order;
@@ -30,6 +30,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
 
         public override bool CheckDevice()
         {
+            if (_service.IsConnected) _info = _service.GetKKMInfo();
             if (!_info.IsFNReady) { return false; }
             if (!_info.IsFNAvailable) { return false; }
             return true;
@@ -47,6 +48,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
 
         private void UpdateKKMInfo()
         {
+            if (_service.IsConnected) _info = _service.GetKKMInfo();
             String serial =_info.DeviceSerial();
 
             if (_info.IsFNAvailable)
@@ -126,6 +128,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
         {
             try
             {
+             casier.SetName(UserName);
              _service.Service.CloseWorkDay(casier, workDay);
              return true;
             }
@@ -184,6 +187,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
 
         public override CashRegister.ShiftMode GetState()
         {
+            if (_service.IsConnected) _info = _service.GetKKMInfo();
             if (_info.IsWorkDayOpen)
             {
                 return CashRegister.ShiftMode.OpenedShift;
@@ -228,6 +232,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
         {
             try
             {
+                casier.SetName(UserName);
                 _service.Service.OpenWorkDay(casier, workDay);
                 return true;
             }
