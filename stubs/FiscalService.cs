@@ -40,8 +40,11 @@ namespace RsFn
 		static readonly object sync = new object ();
 		static FiscalServiceObject service;
 
-		/// <summary>Whether the Android system has the fiscal service installed.</summary>
-		public static bool Installed { get; set; } = true;
+		/// <summary>Whether the Android system has the fiscal service installed: yes, unless the setting
+		/// RSFN_SERVICE=absent says otherwise.</summary>
+		public static bool Installed { get; set; } = InstalledBySetting;
+
+		static bool InstalledBySetting => Environment.GetEnvironmentVariable ("RSFN_SERVICE") != "absent";
 
 		/// <summary>The device's identity, from its settings.</summary>
 		public static string DeviceSerial { get; set; } = "0491000000001234";
@@ -64,7 +67,7 @@ namespace RsFn
 		public static void Reset ()
 		{
 			lock (sync) {
-				Installed = true;
+				Installed = InstalledBySetting;
 				WorkDayOpen = false;
 				WorkDayNumber = 0;
 				DocumentCounter = 0;
