@@ -1,6 +1,7 @@
-// Stand-in for the Java VM of the terminal: an in-process handle table. Every Java-side object
-// (a Java string or array is one too) has an IntPtr handle; a framework object made in C# is its
-// own Java side.
+// Stand-in for the Java VM of the terminal, in process. Every Java-side object (a Java string,
+// array or list is one too) has an IntPtr handle; a framework object made in C# is its own Java
+// side. Constructors, methods and fields are reached by the JNI id "name.(signature)" and the
+// arguments converted by the signature; the Java side itself is JavaObject.cs and RsFn.cs.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
