@@ -67,7 +67,6 @@ namespace Android.OS
 
 	public enum BuildVersionCodes
 	{
-		Lollipop = 21,
 		N = 24,
 	}
 

@@ -47,12 +47,10 @@ namespace Java.Interop
 
 	public class JniType
 	{
-		public string Name { get; }
 		public JniObjectReference PeerReference { get; }
 
 		internal JniType (string name)
 		{
-			Name = name;
 			PeerReference = new JniObjectReference (JavaVM.ClassHandle (name));
 		}
 	}
