@@ -156,7 +156,7 @@ public class BluetoothTests
         Assert.True(hidden.IsFilteredCashRegister());
         Assert.False(hidden.IsMobileCashRegister() || rongta.IsFilteredCashRegister());
         Assert.True(phone.IsPhone);
-        Assert.False(laptop.IsPhone || shtrih.IsPhone);
+        Assert.False(laptop.IsPhone || shtrih.IsPhone || printer.IsPhone);
         Assert.True(shtrih.MayBeCashRegister && atol.MayBeCashRegister);
         Assert.False(rongta.MayBeCashRegister || printer.MayBeCashRegister);
         Assert.True(scanner.MayBeBTScanner);
@@ -169,6 +169,8 @@ public class BluetoothTests
         Assert.Equal("Zebra QLn320", printer.DisplayStringInList);
         Assert.Equal("чековый принтер Rongta RPP300(RPP300-E)", rongta.DisplayStringInList);
         Assert.Equal("касса Штрих-М", shtrih.DisplayStringInList);
+        Assert.False(shtrih.IsMobilePrinter()); // its model was looked up and not found: not a printer
+        Assert.Equal("bt://SHTRIH-NANO-F@00:11:22:AA:BB:13@", shtrih.Url);
         Assert.Equal("касса Атол", atol.DisplayStringInListCashRegister);
         Assert.Equal("Сканер", scanner.DisplayStringInList);
         Assert.Equal("неизвестное устройство", phone.DisplayStringInList);

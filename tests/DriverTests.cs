@@ -101,13 +101,15 @@ public class DriverTests
         args = new CashRegPositionArgs { Name = "Аванс", Price = 100, Quantity = 1, TaxRate = CRTaxRate.TenHundreedTen,
             PaymentType = PositionPaymentType.Advance, PositionType = PositionType.Service };
         Assert.True(driver.SalePosition(args));
+        Assert.True(driver.SalePosition(new CashRegPositionArgs { Name = "Предоплата", Price = 1, Quantity = 1, PaymentType = PositionPaymentType.Prepayment }));
+        Assert.True(driver.SalePosition(new CashRegPositionArgs { Name = "Предоплата 100%", Price = 1, Quantity = 1, PaymentType = PositionPaymentType.FullPrepayment }));
         Assert.True(driver.SalePosition(new CashRegPositionArgs { Name = "Товар", Price = 1, Quantity = 1, PaymentType = PositionPaymentType.Payment }));
-        host.CloseCheck("", 601, 601, 0, 0, 0, 0, 0, 1);
+        host.CloseCheck("", 603, 603, 0, 0, 0, 0, 0, 1);
 
         var items = Assert.Single(FiscalService.Documents).Items;
-        Assert.Equal(new[] { 7, 3, 4 }, items.Select(i => i.VatType));
-        Assert.Equal(new[] { 5, 3, 4 }, items.Select(i => i.PayType));
-        Assert.Equal(new[] { 3, 1, 1 }, items.Select(i => i.ItemType));
+        Assert.Equal(new[] { 7, 3, 4, 4, 4 }, items.Select(i => i.VatType));
+        Assert.Equal(new[] { 5, 3, 2, 1, 4 }, items.Select(i => i.PayType));
+        Assert.Equal(new[] { 3, 1, 1, 1, 1 }, items.Select(i => i.ItemType));
     }
 
     [Fact]
@@ -179,6 +181,15 @@ public class DriverTests
         Assert.False(driver.SalePosition(null));
         Assert.Equal(CashRegisterError.ArgumentFfdNull, host.GetLastError().Value);
         Assert.Equal("Отсутствуют параметры для формирования чека.", host.GetLastErrorMessage().Value);
+
+        // The service refuses: a receipt, an X report or a closing with no open work day, a second opening.
+        host.OpenCheck(Driver.DocType.Sale, false, "");
+        host.Sale("Молоко", "", 10, 1, 10, 0, 1, CRTaxRate.Ten);
+        Assert.False((bool)host.CloseCheck("", 10, 10, 0, 0, 0, 0, 0, 1).Value);
+        Assert.False((bool)host.XReport().Value);
+        Assert.False((bool)host.CloseShift().Value);
+        OpenShift("Петров");
+        Assert.False((bool)host.OpenShift().Value);
 
         Start(installed: false);
         var log = new StringWriter();

@@ -38,6 +38,7 @@ public class LibraryTests
     [InlineData(6, "ab", ContentAlignment.TopLeft, "Z", ContentAlignment.TopRight, "ababaZ")]          // left filler stops at right text
     [InlineData(6, "*", ContentAlignment.TopRight, "x", ContentAlignment.TopLeft, "x*****")]           // right filler grows leftwards
     [InlineData(9, ".", ContentAlignment.TopCenter, "ab", ContentAlignment.TopLeft, "ab.......")]      // centre filler both ways
+    [InlineData(3, "abc", ContentAlignment.TopLeft, "", ContentAlignment.TopLeft, "abc")]              // filler fills the line: nothing left to fill
     public void FillersAreRepeatedUpToOtherText(int width, string filler, ContentAlignment fillAlign,
         string text, ContentAlignment textAlign, string expected)
     {

@@ -13,6 +13,8 @@ public class SettingsTests
         settings.SectionName1 = new string('а', 57);
         Assert.Throws<ArgumentException>(() => settings.SectionName2 = new string('б', 58));
         Assert.Equal(57, settings.SectionName1.Length);
+        settings.SectionName1 = null; // cleared
+        Assert.Null(settings.SectionName1);
     }
 
     [Fact]

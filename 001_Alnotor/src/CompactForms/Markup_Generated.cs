@@ -182,7 +182,7 @@ namespace Alnotor.CompactForms
 
 		private int _fillArr (char[] arr, int startArrPos, int endArrPos, string fillPattern, bool repeatFillString, char[] fillchars)
 		{
-			if (string.IsNullOrEmpty (fillPattern))
+			if (string.IsNullOrEmpty (fillPattern) || startArrPos < 0 || startArrPos >= arr.Length)
 				return 0;
 			int fillCharInString = 0;
 			int fillCount = 0;

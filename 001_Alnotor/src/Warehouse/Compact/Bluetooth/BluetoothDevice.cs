@@ -400,6 +400,11 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
             {
                 Debug.WriteLine("BT: Connect failed - " + e2.Message);
                 Log.Write("BluetoothDevice::Connect " + e2.Message);
+                if (socket != null)
+                {
+                    try { socket.Close(); }
+                    catch { };
+                }
             }
             return null;
 
@@ -527,7 +532,7 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
                 var deviceClass = GetDeviceClass();
                 if (deviceClass == DeviceClass.PhoneSmart) return true;
                 if (deviceClass == DeviceClass.PhoneCellular) return true;
-                if ((deviceClass & DeviceClass.PhoneUncategorized) == DeviceClass.PhoneUncategorized) return true;
+                if (GetMajorClass() == (uint)MajorClass.Phone) return true;
 
                 return false; 
             }
@@ -545,7 +550,7 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
             if (!string.IsNullOrEmpty(_strPrinterModel)) return _strPrinterModel;
             try
             {
-                _strPrinterModel = modelsDictionary[PrinterModel.Unknown];
+                _strPrinterModel = null;
                 byte lmp_ver;
                 ushort lmp_subver, manufacturer;
                 long features;
@@ -595,7 +600,7 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
                     if (manufacturer == 0x788F && lmp_subver == 0x1818)
                         _strPrinterModel = modelsDictionary[PrinterModel.RW420];
                 }
-                return _strPrinterModel;
+                return _strPrinterModel ?? modelsDictionary[PrinterModel.Unknown];
             }
             catch (Exception ex)
             {
@@ -635,9 +640,7 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
         /// </summary>
         public string GetMobileCashRegisterModel()
         {
-                _strPrinterModel = GetMobilePrinterModel();          
-
-            return _strPrinterModel;
+                return GetMobilePrinterModel();
         }
 
         #region Overrides of Object
@@ -722,7 +725,7 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
             get
             {
                 string name = DisplayStringInList;
-                if (name == UNKNOWN_DEVICE_NAME)
+                if (name == LR.Get(UNKNOWN_DEVICE_NAME))
                     return LR.Get(UNKNOWN_CASHREGISTER_NAME);
                 return name;
             }

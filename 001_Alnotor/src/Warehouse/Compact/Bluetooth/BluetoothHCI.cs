@@ -136,14 +136,21 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
                 var session_info = (sdp_session)Marshal.PtrToStructure(pSession, typeof(sdp_session));
                 int len = Marshal.SizeOf(typeof(l2cap_conninfo));
                 IntPtr pInfo = Marshal.AllocHGlobal(len);
-                ret = getsockopt(
-                    session_info.sock,
-                    SOL_L2CAP, L2CAP_CONNINFO,
-                    pInfo, ref len);
-                if (ret != 0)
-                    throw new Exception("getsockopt(L2CAP_CONNINFO) failed: " + GetLastErrorString());
-                UInt16 hci_handle = (UInt16)Marshal.ReadInt16(pInfo);
-                Marshal.FreeHGlobal(pInfo);
+                UInt16 hci_handle;
+                try
+                {
+                    ret = getsockopt(
+                        session_info.sock,
+                        SOL_L2CAP, L2CAP_CONNINFO,
+                        pInfo, ref len);
+                    if (ret != 0)
+                        throw new Exception("getsockopt(L2CAP_CONNINFO) failed: " + GetLastErrorString());
+                    hci_handle = (UInt16)Marshal.ReadInt16(pInfo);
+                }
+                finally
+                {
+                    Marshal.FreeHGlobal(pInfo);
+                }
                 if (hci_handle <= 0)
                     throw new Exception("HCI handle is invalid: " + hci_handle);
 
@@ -181,21 +188,27 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
                 throw new Exception("hic_open_dev failed: " + GetLastErrorString());
 
             hci_version hci_ver;
-            int ret = hci_read_remote_version(device, hci_handle, out hci_ver, 20000);
-            if (ret != 0)
-                throw new Exception("hci_read_remote_version failed: " + GetLastErrorString());
+            int ret;
+            try
+            {
+                ret = hci_read_remote_version(device, hci_handle, out hci_ver, 20000);
+                if (ret != 0)
+                    throw new Exception("hci_read_remote_version failed: " + GetLastErrorString());
 
-            lmp_ver = hci_ver.lmp_ver;
-            lmp_subver = hci_ver.lmp_subver;
-            manufacturer = hci_ver.manufacturer;
+                lmp_ver = hci_ver.lmp_ver;
+                lmp_subver = hci_ver.lmp_subver;
+                manufacturer = hci_ver.manufacturer;
 
-            ret = hci_read_remote_features(device, hci_handle, out features, 25000);
-            if (ret != 0)
-                throw new Exception("hci_read_remote_features failed: " + GetLastErrorString());
-
-            ret = hci_close_dev(device);
-            if (ret != 0)
-                throw new Exception("hci_close_dev failed: " + GetLastErrorString());
+                ret = hci_read_remote_features(device, hci_handle, out features, 25000);
+                if (ret != 0)
+                    throw new Exception("hci_read_remote_features failed: " + GetLastErrorString());
+            }
+            finally
+            {
+                ret = hci_close_dev(device);
+                if (ret != 0)
+                    throw new Exception("hci_close_dev failed: " + GetLastErrorString());
+            }
         }
         private static string GetLastErrorString()
         {

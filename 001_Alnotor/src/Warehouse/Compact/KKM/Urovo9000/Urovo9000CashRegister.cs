@@ -119,9 +119,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
         protected override bool CloseCheck(string strText, double dblCash, double dblSum, double bankPaymentSumm, double dblPayment2, double dblPayment3, double dblPayment4, double dblDiscount, byte bSection, double dblPrepayment, double dblCredit, double dblAnotherSum)
         {
 
-            _service.Service.DoSellOrder(order, order, true, "");
-            
-            return true;
+            return _service.Service.DoSellOrder(order, order, true, "") == RS.FN.Const.Errors.NoError;
         }
 
         protected override bool CloseShiftInt()
@@ -129,8 +127,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
             try
             {
              casier.SetName(UserName);
-             _service.Service.CloseWorkDay(casier, workDay);
-             return true;
+             return _service.Service.CloseWorkDay(casier, workDay) == RS.FN.Const.Errors.NoError;
             }
             catch (Exception e)
             {
@@ -233,8 +230,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
             try
             {
                 casier.SetName(UserName);
-                _service.Service.OpenWorkDay(casier, workDay);
-                return true;
+                return _service.Service.OpenWorkDay(casier, workDay) == RS.FN.Const.Errors.NoError;
             }
             catch (Exception e)
             {
@@ -344,7 +340,12 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
                     case PositionPaymentType.Payment:
                     item.PayType = 4;
                     break;
+                case PositionPaymentType.FullPrepayment:
+                    item.PayType = 1;
+                    break;
                 case PositionPaymentType.Prepayment:
+                    item.PayType = 2;
+                    break;
                 case PositionPaymentType.Advance:
                     item.PayType = 3;
                     break;
@@ -466,8 +467,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
         {
             try
             {
-                _service.Service.PrintXReport();
-                return true;
+                return _service.Service.PrintXReport() == RS.FN.Const.Errors.NoError;
             }
             catch (Exception e)
             {

@@ -36,6 +36,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
             if(this.Service != null)
             {
                 _context.UnbindService(this);
+                OnServiceDisconnected(null);
             }
         }
 
@@ -70,6 +71,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
             catch (RemoteException)
             {
                 _context.UnbindService(this);
+                OnServiceDisconnected(null);
             }
         }
 
