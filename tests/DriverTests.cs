@@ -49,6 +49,13 @@ public class DriverTests
         Assert.Equal(FiscalService.RegistrationNo, status.RnNumber);
         Assert.False(status.IsSessionOpened);
         Assert.Equal(Driver.ShiftMode.ClosedShift, host.GetState().Value);
+
+        // A service that is let go no longer counts as connected.
+        var service = new Alnotor.Warehouse.Compact.KKM.Urovo9000.Urovo9000Service();
+        service.Init(Android.Content.AndroidSystem.ApplicationContext);
+        Assert.True(service.IsConnected);
+        service.Kill();
+        Assert.False(service.IsConnected);
     }
 
     [Fact]

@@ -83,6 +83,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
         {
             _context.UnregisterReceiver(_receiver);
             this.Service = null;
+            isConnected = false;
         }
 
         public class MyBroadcastReceiver : BroadcastReceiver
