@@ -49,7 +49,6 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
         private void UpdateKKMInfo()
         {
             if (_service.IsConnected) _info = _service.GetKKMInfo();
-            String serial =_info.DeviceSerial();
 
             if (_info.IsFNAvailable)
             {
@@ -207,13 +206,13 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
 
         private bool OpenCheck(CashRegister.DocType docType, bool doNotPrintOnPaper, string buyerAddress)
         {
-            var type = 0;
+            var type = SellOrder.TypeIncome;
             switch (docType)
             {
-                case Warehouse.Compact.CashRegister.DocType.Sale: type = 0; break;
-                case Warehouse.Compact.CashRegister.DocType.RefundSale: type = 2; break;
-                case Warehouse.Compact.CashRegister.DocType.Buy: type = 1; break;
-                case Warehouse.Compact.CashRegister.DocType.RefundBuy: type = 3; break;
+                case Warehouse.Compact.CashRegister.DocType.Sale: type = SellOrder.TypeIncome; break;
+                case Warehouse.Compact.CashRegister.DocType.RefundSale: type = SellOrder.TypeReturnIncome; break;
+                case Warehouse.Compact.CashRegister.DocType.Buy: type = SellOrder.TypeOutcome; break;
+                case Warehouse.Compact.CashRegister.DocType.RefundBuy: type = SellOrder.TypeReturnOutcome; break;
             }
             order = new SellOrder(type);
             order.PayAddress = buyerAddress;

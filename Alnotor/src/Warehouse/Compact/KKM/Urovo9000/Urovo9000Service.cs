@@ -63,7 +63,7 @@ namespace Alnotor.Warehouse.Compact.KKM.Urovo9000
                 int i = Service.GetKKMInfo(KKMInfo);
            
             Service.PrintXReport();
-            if (i != -1)
+            if (i != RS.FN.Const.Errors.InitializationInProgress)
             {
                 isConnected = true;
             }
