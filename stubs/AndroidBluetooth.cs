@@ -134,12 +134,6 @@ namespace Android.Bluetooth
 
 		public bool FetchUuidsWithSdp () => BluetoothAdapter.DefaultAdapter.IsEnabled;
 
-		public ParcelUuid[] GetUuids ()
-		{
-			bool inRange = BluetoothRadio.Remote (Address, d => d.Peer != null);
-			return inRange ? new [] { new ParcelUuid (Java.Util.UUID.FromString (BluetoothRadio.SerialPortService)) } : null;
-		}
-
 		[Register ("createBond", "()Z", "")]
 		bool CreateBond () => BluetoothRadio.CreateBond (Address);
 

@@ -39,17 +39,6 @@ namespace Android.OS
 		}
 	}
 
-	[Register ("android/os/ParcelUuid", DoNotGenerateAcw = true)]
-	public sealed class ParcelUuid : Java.Lang.Object
-	{
-		public ParcelUuid (Java.Util.UUID uuid)
-		{
-			Uuid = uuid;
-		}
-
-		public Java.Util.UUID Uuid { get; }
-	}
-
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]
 	public sealed class Message : Java.Lang.Object
 	{

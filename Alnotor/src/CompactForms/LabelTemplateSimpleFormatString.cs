@@ -78,8 +78,7 @@ namespace Alnotor.CompactForms
 				return;
 			_fontWidth = 1;
 			StringBuilder sb = new StringBuilder ();
-			var s = ResultString;
-			foreach (char c in s) {
+			foreach (char c in ResultString) {
 				sb.Append (prefix).Append (c);
 			}
 			_resultString = sb.ToString ();

@@ -245,7 +245,7 @@ namespace Alnotor.Warehouse.Compact
     {
         CRCorrectionType _correctionReceiptType;
         string _correctionReceiptName;
-        DateTime _сorrectionReceiptSourceDocDate;
+        DateTime _correctionReceiptSourceDocDate;
         string _correctionReceiptSourceDocNumber;
 
         public CRCorrectionType CorrectionReceiptType
@@ -274,11 +274,11 @@ namespace Alnotor.Warehouse.Compact
         {
             get
             {
-                return _сorrectionReceiptSourceDocDate;
+                return _correctionReceiptSourceDocDate;
             }
             set
             {
-                _сorrectionReceiptSourceDocDate = value;
+                _correctionReceiptSourceDocDate = value;
             }
         }
         public string CorrectionReceiptSourceDocNumber
@@ -306,7 +306,7 @@ namespace Alnotor.Warehouse.Compact
     public class CROFDStatus
     {
         bool _hasCashRegiter;
-        bool _getOFDStatusError;
+        bool _ofdStatusError;
 
         int _networkErrorCode;
         string _networkErrorDescription;
@@ -436,11 +436,11 @@ namespace Alnotor.Warehouse.Compact
         {
             get
             {
-                return _getOFDStatusError;
+                return _ofdStatusError;
             }
             set
             {
-                _getOFDStatusError = value;
+                _ofdStatusError = value;
             }
         }
         public string GetErrorDescription(int criticalMinutes)

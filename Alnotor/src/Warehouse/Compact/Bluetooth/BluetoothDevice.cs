@@ -188,15 +188,13 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
 
         private static string GetAddressStringFromAddress(byte[] address)
         {
-            string retval;
             var sb = new StringBuilder();
             for (var i = 0; i < 6; i++)
             {
                 if (sb.Length > 0) sb.Append(':');
                 sb.Append(address[i].ToString("X2"));
             }
-            retval = sb.ToString().ToUpper();
-            return retval;
+            return sb.ToString().ToUpper();
         }
 
         public const int WAIT_START_BONDING_STATE_TIMEOUT = 10000;
@@ -323,9 +321,8 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
 
         private BluetoothSocket CreateRfcommSocket()
         {
-            var method = ((Java.Lang.Object)_device).Class.GetMethod("createRfcommSocket", new Java.Lang.Class[] { Java.Lang.Integer.Type });
-            var socket = (BluetoothSocket)method.Invoke(_device, new Java.Lang.Object[] { 1 });
-            return socket;
+            var method = _device.Class.GetMethod("createRfcommSocket", new Java.Lang.Class[] { Java.Lang.Integer.Type });
+            return (BluetoothSocket)method.Invoke(_device, new Java.Lang.Object[] { 1 });
         }
 
         public BluetoothSocket CreateSocket()
@@ -500,7 +497,7 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
                 || (GetMajorClass() == (uint)MajorClass.Misc && GetMinorClass() == (uint)1664)
                 || (GetMajorClass() == (uint)4 && GetMinorClass() == (uint)1664)
                 || (GetMajorClass() == (uint)MajorClass.Misc && GetMinorClass() == (uint)7936)
-                || (GetMajorClass() == (uint)7936 && GetMinorClass() == (uint)7936))
+                || (GetMajorClass() == (uint)MajorClass.Uncategorized && GetMinorClass() == (uint)7936))
                 return true;
             return false;
         }
@@ -508,7 +505,7 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
         public bool IsMobileCashRegister()
         {
             if (GetMajorClass() == (uint)MajorClass.Misc
-                || (GetMajorClass() == (uint)7936)
+                || (GetMajorClass() == (uint)MajorClass.Uncategorized)
                 || (GetMajorClass() == (uint)MajorClass.Imaging && GetMinorClass() == (uint)12160)
                 || (GetMajorClass() == (uint)4 && GetMinorClass() == (uint)1536))
             {
@@ -555,15 +552,14 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
                 ushort lmp_subver, manufacturer;
                 long features;
 
-                bool resF = _device.FetchUuidsWithSdp();
-                Android.OS.ParcelUuid[] uuids = _device.GetUuids();
+                _device.FetchUuidsWithSdp();
 
                 BluetoothHCI.ReadRemoteVersion(_device, out lmp_ver, out lmp_subver, out manufacturer, out features);
 
                 if (manufacturer == 0)
                     throw new Exception("Could not find manufacturer of bluetooth device!");
 
-                if (GetMajorClass() == (uint)MajorClass.Misc || GetMajorClass() == (uint)MajorClass.Imaging || GetMajorClass() == (uint)7936)
+                if (GetMajorClass() == (uint)MajorClass.Misc || GetMajorClass() == (uint)MajorClass.Imaging || GetMajorClass() == (uint)MajorClass.Uncategorized)
                 {
                     //Printer name with fixed loaded wireless firmware
                     if (manufacturer == 0xFE8F)

@@ -53,8 +53,8 @@ namespace Alnotor.Warehouse.Compact.Bluetooth
             if (intent.Action != Android.Bluetooth.BluetoothDevice.ActionFound) return;
 
             var device = (Android.Bluetooth.BluetoothDevice) intent.GetParcelableExtra(Android.Bluetooth.BluetoothDevice.ExtraDevice);
-            var modStoudDevice = new BluetoothDevice(_bluetooth.Adapter, device);
-            if (_onDiscover != null) _onDiscover(modStoudDevice);
+            var discoveredDevice = new BluetoothDevice(_bluetooth.Adapter, device);
+            if (_onDiscover != null) _onDiscover(discoveredDevice);
 
 
         }
